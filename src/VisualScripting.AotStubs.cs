@@ -18,21 +18,21 @@ namespace Unity.VisualScripting.Generated.Aot
 			// alias Object would mean System.Object. Then == and != would bind to plain reference
 			// comparison and the (bool) cast would not compile, so the stubs would no longer
 			// reference the engine operators.
-			Object o1 = null;
-			Object o2 = null;
-			// Assigning to v1 is what makes the comparison a legal statement, since a bare o1 !=
-			// o2 does not compile. The null values do not matter; only the static operand types
-			// decide which operator is bound.
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			// Assigning to result is what makes the comparison a legal statement, since a bare
+			// left != right does not compile. The null values do not matter; only the static operand
+			// types decide which operator is bound.
+			var result = left != right;
 
 			// The type arguments mirror the operator's signature: two Object operands and a bool
 			// result. Naming this closed generic type in code gives ahead-of-time compilation a
 			// concrete instantiation to generate.
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// Both Invoke overloads are referenced so that each one is compiled for this
 			// instantiation, not just the typed one.
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -43,79 +43,79 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
 		{
-			Object o1 = null;
+			Object operand = null;
 			// The (bool) cast binds to UnityEngine.Object's implicit conversion to bool, which is
 			// the op_Implicit named in the method.
-			var v1 = (bool)o1;
+			var result = (bool)operand;
 
 			// One Object parameter and a bool result, matching the conversion's signature. This
 			// instantiation differs from the two-operand one used by the equality stubs.
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			// As with the comparison stubs, both overloads are referenced for this one-argument
 			// instantiation.
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
+			Object left = null;
+			Object right = null;
 			// Equality follows the same pattern as inequality. A separate stub still references
 			// op_Equality, which the != stubs do not.
-			var v1 = o1 == o2;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -125,71 +125,71 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -199,141 +199,141 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -343,36 +343,36 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TextContainer_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TextContainer_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TextContainer_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -382,36 +382,36 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -421,36 +421,36 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -460,211 +460,211 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -674,64 +674,64 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 != o2;
+			Object left = null;
+			Object right = null;
+			var result = left != right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// The stub shape is fixed. Keep the Object-typed locals, the v1 assignment and both Invoke
-		/// calls together when editing, since each supplies a separate reference that stripping and
-		/// ahead-of-time compilation depend on.
+		/// The stub shape is fixed. Keep the Object-typed locals, the result assignment and both
+		/// Invoke calls together when editing, since each supplies a separate reference that
+		/// stripping and ahead-of-time compilation depend on.
 		/// </summary>
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
-			Object o1 = null;
-			var v1 = (bool)o1;
+			Object operand = null;
+			var result = (bool)operand;
 
-			StaticFunctionInvoker<Object, bool> static1 = new StaticFunctionInvoker<Object, bool>(null);
-			static1.Invoke(null, o1);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
 		{
-			Object o1 = null;
-			Object o2 = null;
-			var v1 = o1 == o2;
+			Object left = null;
+			Object right = null;
+			var result = left == right;
 
-			StaticFunctionInvoker<Object, Object, bool> static1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-			static1.Invoke(null, o1, o2);
-			static1.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 	}
 }
