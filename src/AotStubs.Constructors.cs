@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
         /// <summary>
         /// Preserve keeps this method, and so the constructor it calls, from being stripped;
-        /// nothing in the shown code ever calls it.
+        /// nothing ever calls it.
         /// </summary>
         [Preserve]
         public static void UnityEngine_GameObject_ctor()

@@ -776,7 +776,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
-            // For ==, two null operands compare as equal, and for != they compare as not equal.
+            // For ==, two null operands compare as equal, and != gives false for them.
             // These results come from UnityEngine.Object's own operators.
             UnityEngine.Object operand = null;
             bool result;
